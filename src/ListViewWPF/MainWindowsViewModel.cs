@@ -39,7 +39,7 @@ namespace ListViewWPF
         {
             get
             {
-                return new DelegateCommand(ImportList);
+                return new DelegateCommandWithArgs(parameter => ImportList());
             }
         }
 

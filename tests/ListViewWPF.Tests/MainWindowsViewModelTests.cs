@@ -1,0 +1,19 @@
+using Xunit;
+
+namespace ListViewWPF.Tests
+{
+    public class MainWindowsViewModelTests
+    {
+        [Fact]
+        public void PopolaCommandAddsOneListWithTheTestNode()
+        {
+            MainWindowsViewModel vm = new MainWindowsViewModel();
+
+            vm.PopolaCommand.Execute(null);
+
+            MainWindowsViewModel.nodo node = Assert.Single(Assert.Single(vm.ItemHandler));
+            Assert.Equal("Test1", node.INPUT1);
+            Assert.Equal("Valore1", node.INPUT2);
+        }
+    }
+}

@@ -17,6 +17,8 @@ namespace ListViewWPF
             // Creates the XAML elements, so Lista and button exist only after this call.
             InitializeComponent();
             MainWindowsViewModel vm = new MainWindowsViewModel();
+            Lista.ItemsSource = vm.ItemHandler;
+            button.Command = vm.PopolaCommand;
         }
     }
 }

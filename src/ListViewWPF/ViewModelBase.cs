@@ -19,15 +19,9 @@ namespace ListViewWPF
         {
             
         }
-        /// <summary>
-        /// This hides the base event, so handlers added here are raised only by OnPropertyChanged,
-        /// never by RaisePropertyChangedEvent.
-        /// </summary>
-        public new event PropertyChangedEventHandler PropertyChanged;
         public void OnPropertyChanged(string propname)
         {
-            if (PropertyChanged != null)
-                PropertyChanged(this, new PropertyChangedEventArgs(propname));
+            RaisePropertyChangedEvent(propname);
         }
     }
 }

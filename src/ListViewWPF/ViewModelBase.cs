@@ -1,6 +1,5 @@
 using VelbeRa.ViewModel;
 using System;
-using System.ComponentModel;
 
 namespace ListViewWPF
 {

@@ -25,8 +25,8 @@ namespace ListViewWPF
 
         public void ImportList()
         {
-            List<MainWindowsViewModel.nodo> listtest = new List<MainWindowsViewModel.nodo>();
-            MainWindowsViewModel.nodo node = new MainWindowsViewModel.nodo("Test1","Valore1");
+            List<nodo> listtest = new List<nodo>();
+            nodo node = new nodo("Test1","Valore1");
 
             listtest.Add(node);
                 
